@@ -18,12 +18,10 @@ public class PrimaryAttackSpawner : MonoBehaviour
         float nextfire = 0;
         for (int i = 0; i < number; i++)
         {
-            while (nextfire + delay > Time.time)
-            {
-            }
             nextfire = Time.time;
             
         }
+        StartCoroutine(WaveSpawn(color, position, direction, number, delay, size, ally));
     }
 
     IEnumerator WaveSpawn(PlayerInfos.playerColors color, Vector3 position, Vector3 direction, int number, int delay, int size, int ally)

@@ -1,0 +1,4 @@
+public class PlayerInfos
+{
+    public enum playerColors { }
+}

@@ -1,0 +1,52 @@
+// Stands in for the Unity engine: just what the game's scripts call.
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+
+namespace UnityEngine
+{
+    public class Object
+    {
+        public static List<Object> Spawned = new List<Object>();
+
+        public static Object Instantiate(Object original)
+        {
+            Object copy = (Object)original.MemberwiseClone();
+            Spawned.Add(copy);
+            return copy;
+        }
+    }
+
+    public class GameObject : Object
+    {
+        public void SetActive(bool value) { }
+    }
+
+    public class MonoBehaviour : Object
+    {
+        public static List<IEnumerator> Coroutines = new List<IEnumerator>();
+
+        public void StartCoroutine(IEnumerator routine)
+        {
+            if (routine.MoveNext())
+            {
+                Coroutines.Add(routine);
+            }
+        }
+    }
+
+    public struct Vector3 { }
+
+    public static class Time
+    {
+        public static float time;
+    }
+
+    public static class Resources
+    {
+        public static Object Load(string path)
+        {
+            return File.Exists("src/Assets/Resources/" + path + ".prefab") ? new GameObject() : null;
+        }
+    }
+}
