@@ -7,13 +7,12 @@ namespace UnityEngine
 {
     public class Object
     {
-        public static List<Object> Spawned = new List<Object>();
+        public static List<Vector3> Spawned = new List<Vector3>();
 
-        public static Object Instantiate(Object original)
+        public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
         {
-            Object copy = (Object)original.MemberwiseClone();
-            Spawned.Add(copy);
-            return copy;
+            Spawned.Add(position);
+            return (Object)original.MemberwiseClone();
         }
     }
 
@@ -35,7 +34,9 @@ namespace UnityEngine
         }
     }
 
-    public struct Vector3 { }
+    public struct Vector3 { public float x; }
+
+    public struct Quaternion { public static Quaternion identity; }
 
     public static class Time
     {

@@ -42,7 +42,7 @@ public class PrimaryAttackSpawner : MonoBehaviour
             }
             else
             {
-                Instantiate(PrimaryWave);
+                Instantiate(PrimaryWave, position, Quaternion.identity);
             }
             
         }
