@@ -15,10 +15,10 @@ public class PrimaryAttackSpawner : MonoBehaviour
 
     public void SpawnWaves(PlayerInfos.playerColors color, Vector3 position, Vector3 direction, int number, int delay, int size, int ally)
     {
-        float nextfire = 0;
+        float lastfire = 0;
         for (int i = 0; i < number; i++)
         {
-            nextfire = Time.time;
+            lastfire = Time.time;
             
         }
         StartCoroutine(WaveSpawn(color, position, direction, number, delay, size, ally));
@@ -26,16 +26,16 @@ public class PrimaryAttackSpawner : MonoBehaviour
 
     IEnumerator WaveSpawn(PlayerInfos.playerColors color, Vector3 position, Vector3 direction, int number, int delay, int size, int ally)
     {
-        float nextfire = 0;
+        float lastfire = 0;
         GameObject bullet = new GameObject();
         bullet.SetActive(true);
         for (int i = 0; i < number; i++)
         {
-            while (nextfire + delay > Time.time)
+            while (lastfire + delay > Time.time)
             {
                 yield return null;
             }
-            nextfire = Time.time;
+            lastfire = Time.time;
             if(Waves.Count > 0)
             {
                 Waves.Remove(Waves[0]);
